@@ -5,6 +5,10 @@ using System.Runtime.InteropServices;
 
 internal static unsafe partial class Module1
 {
+    internal static float brlu, brcl, bree, brhi, brdp;
+    internal static float bsou, bsel, bsgi, bsju, bsfr;
+    internal static float btkt, btbt, btdl, btgn, btcx;
+
     /// <summary>
     /// Treats *a as the node's address and returns the address 32 bytes into it.
     /// </summary>

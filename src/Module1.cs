@@ -8,6 +8,59 @@ using System.Security.Permissions;
 
 internal partial class Module1
 {
+    /// <summary>
+    /// Module1's start: sets every gain constant, each group in the order its initializers need:
+    /// gain, inverse, e, then the -3 dB and -30 dB decay factors that divide by e.
+    /// </summary>
+    static Module1()
+    {
+        dqvc();
+        dqve();
+        drhy(); drhz(); dria(); drib(); dric();
+        drui(); druj(); druk(); drul(); drum();
+        dsgy(); dsgz(); dsha(); dshb(); dshc();
+        dstm(); dstn(); dsto(); dstp(); dstq();
+        dtfk(); dtfl(); dtfm(); dtfn(); dtfo();
+        dtrq(); dtrr(); dtrs(); dtrt(); dtru();
+        dugx(); dugy(); dugz(); duha(); duhb();
+        duyv(); duyw(); duyx(); duyy(); duyz();
+        dvgr(); dvgs(); dvgt(); dvgu(); dvgv();
+        dvuh(); dvui(); dvuj(); dvuk(); dvul();
+        dwgj(); dwgk(); dwgl(); dwgm(); dwgn();
+        dwtb(); dwtc(); dwtd(); dwte(); dwtf();
+        dxfl(); dxfm(); dxfn(); dxfo(); dxfp();
+        dxrl(); dxrm(); dxrn(); dxro(); dxrp();
+        dydu(); dydv(); dydw(); dydx(); dydy();
+        dysr(); dyss(); dyst(); dysu(); dysv();
+        dzex(); dzey(); dzez(); dzfa(); dzfb();
+        dzru(); dzrv(); dzrw(); dzrx(); dzry();
+        InitMaxGainA(); InitInverseMaxGainA(); InitEulerA(); InitMinus3dBCurveA(); InitMinus30dBCurveA();
+        InitMaxGainB(); InitInverseMaxGainB(); InitEulerB(); InitMinus3dBCurveB(); InitMinus30dBCurveB();
+        InitMaxGainC(); InitInverseMaxGainC(); InitEulerC(); InitMinus3dBCurveC(); InitMinus30dBCurveC();
+    }
+
+    internal static float bbtl, bbtz;
+    internal static float bcui, bcmb, bcnp, bcqo, bcnb;
+    internal static float bdnq, bdfd, bdgt, bdjt, bdgf;
+    internal static float bejv, bdzb, beax, beep, beah;
+    internal static float bfda, beux, bewl, bezi, bevx;
+    internal static float bfvk, bfnj, bfox, bfrs, bfoj;
+    internal static float bgpd, bggf, bghz, bgla, bghk;
+    internal static float bhmv, bheb, bhfr, bhiu, bhfd;
+    internal static float biic, biab, bibp, biek, bibb;
+    internal static float bjcc, bita, biut, biya, biuf;
+    internal static float bjxj, bjpa, bjqo, bjtn, bjqa;
+    internal static float bkru, bkin, bkke, bknk, bkjq;
+    internal static float blln, blcw, blel, blhl, bldw;
+    internal static float bmfd, blwm, blyc, bmbd, blxo;
+    internal static float bnan, bmrp, bmtg, bmwh, bmsr;
+    internal static float bnwv, bnmw, bnot, bnsg, bnod;
+    internal static float borw, boje, bokt, bonw, boke;
+    internal static float bpma, bpcw, bpen, bphs, bpdz;
+    internal static float bqmc, bqbc, bqdd, bqhc, bqcm;
+
+    internal static void dqvc() => bbtz = (float)Math.Exp(1.0);
+
 	internal static void dqve()
 	{
 		// Turns -30 dB into a linear gain, with -100 passed as the second argument to edtw.
