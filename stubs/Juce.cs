@@ -67,7 +67,7 @@ internal static unsafe partial class Module1
     /// Reads the code point at the pointer, one to four UTF-8 bytes, and moves the pointer past it.
     /// The zero terminator reads as 0.
     /// </summary>
-    internal static uint cnom(juce.CharPointer_UTF8* a)
+    internal static unsafe uint cnom(juce.CharPointer_UTF8* a)
     {
         byte* p = (byte*)a->data;
         uint c = *p++;
@@ -82,27 +82,27 @@ internal static unsafe partial class Module1
         return c;
     }
 
-    internal static juce.MidiMessageSequence.MidiEventHolder* edzc(juce.MidiMessageSequence.MidiEventHolder* memory, juce.MidiMessageSequence.MidiEventHolder* other)
+    internal static unsafe juce.MidiMessageSequence.MidiEventHolder* edzc(juce.MidiMessageSequence.MidiEventHolder* memory, juce.MidiMessageSequence.MidiEventHolder* other)
     {
         *memory = *other;
         return memory;
     }
-    internal static juce.XmlElement* edzl(juce.XmlElement* memory, juce.XmlElement* other)
+    internal static unsafe juce.XmlElement* edzl(juce.XmlElement* memory, juce.XmlElement* other)
     {
         *memory = *other;
         return memory;
     }
 
     // pred is the sorter's address; the sorters hold nothing.
-    internal static bool edze(IntPtr* pred, juce.MidiMessageSequence.MidiEventHolder* a, juce.MidiMessageSequence.MidiEventHolder* b) => a->timeStamp < b->timeStamp;
+    internal static unsafe bool edze(IntPtr* pred, juce.MidiMessageSequence.MidiEventHolder* a, juce.MidiMessageSequence.MidiEventHolder* b) => a->timeStamp < b->timeStamp;
 
     /// <summary>
     /// Earlier events first; at the same time a note-off (0x8n) goes before a note-on (0x9n).
     /// </summary>
-    internal static bool edzd(IntPtr* pred, juce.MidiMessageSequence.MidiEventHolder* a, juce.MidiMessageSequence.MidiEventHolder* b) =>
+    internal static unsafe bool edzd(IntPtr* pred, juce.MidiMessageSequence.MidiEventHolder* a, juce.MidiMessageSequence.MidiEventHolder* b) =>
         a->timeStamp < b->timeStamp || (a->timeStamp == b->timeStamp && (a->status & 0xF0) == 0x80 && (b->status & 0xF0) == 0x90);
 
-    internal static bool edzu(IntPtr* pred, juce.PluginDescription* a, juce.PluginDescription* b)
+    internal static unsafe bool edzu(IntPtr* pred, juce.PluginDescription* a, juce.PluginDescription* b)
     {
         // CompareUtf8 moves the pointers it reads, so it reads copies.
         juce.CharPointer_UTF8 first = a->name, second = b->name;

@@ -99,15 +99,15 @@ internal static unsafe partial class Module1
     internal static float ceilf(float _X) => MathF.Ceiling(_X);
     internal static uint edyy(uint _Val) => BinaryPrimitives.ReverseEndianness(_Val);
 
-    internal static void* @new(ulong _Size) => NativeMemory.Alloc((nuint)_Size);
-    internal static void delete(void* _Block) => NativeMemory.Free(_Block);
-    internal static void delete(void* _Block, ulong _Size) => NativeMemory.Free(_Block);
+    internal static unsafe void* @new(ulong _Size) => NativeMemory.Alloc((nuint)_Size);
+    internal static unsafe void delete(void* _Block) => NativeMemory.Free(_Block);
+    internal static unsafe void delete(void* _Block, ulong _Size) => NativeMemory.Free(_Block);
 
     // The byte count is checked, so a count above the allocator's MaxSize throws instead of wrapping.
-    internal static void* cltc(ulong _Count, ulong _Sz, bool _) => NativeMemory.Alloc((nuint)checked(_Count * _Sz));
-    internal static void cltd(void* _Ptr, ulong _Count, ulong _Sz) => NativeMemory.Free(_Ptr);
+    internal static unsafe void* cltc(ulong _Count, ulong _Sz, bool _) => NativeMemory.Alloc((nuint)checked(_Count * _Sz));
+    internal static unsafe void cltd(void* _Ptr, ulong _Count, ulong _Sz) => NativeMemory.Free(_Ptr);
 
-    internal static byte* ecbd(byte* _Dest, int _Count, byte* _Val)
+    internal static unsafe byte* ecbd(byte* _Dest, int _Count, byte* _Val)
     {
         if (_Count <= 0) {
             return _Dest;
@@ -115,47 +115,47 @@ internal static unsafe partial class Module1
         new Span<byte>(_Dest, _Count).Fill(*_Val);
         return _Dest + _Count;
     }
-    internal static bool* ecbe(bool* _Dest, int _Count, bool* _Val) => (bool*)ecbd((byte*)_Dest, _Count, (byte*)_Val);
+    internal static unsafe bool* ecbe(bool* _Dest, int _Count, bool* _Val) => (bool*)ecbd((byte*)_Dest, _Count, (byte*)_Val);
 
-    internal static int edzj(int* _Ptr, int _Value) => Interlocked.Add(ref *_Ptr, _Value) - _Value;
-    internal static bool edzk(IntPtr* _Pred, int _Left, int _Right) => _Left < _Right;
+    internal static unsafe int edzj(int* _Ptr, int _Value) => Interlocked.Add(ref *_Ptr, _Value) - _Value;
+    internal static unsafe bool edzk(IntPtr* _Pred, int _Left, int _Right) => _Left < _Right;
 
-    internal static void edvq(std.px* _This) { }
-    internal static void edvr(std.pt* _This, uint _Flags) { }
-    internal static void edvw(std.ql* _This) { }
-    internal static void edvy(std.qk* _This, uint _Flags) { }
-    internal static void edvz(std.qq* _This, uint _Flags) { }
-    internal static void edwa(std.qo* _This, uint _Flags) { }
-    internal static void edwh(std.rv* _This) { }
-    internal static void edwi(std.ru* _This, uint _Flags) { }
-    internal static void edwn(std.sh* _This) { }
-    internal static void edwu(std.ii* _This) { }
-    internal static void edwv(std.ib* _This) { }
-    internal static void edww(std.ht* _This, uint _Flags) { }
-    internal static void edwx(std.hw* _This, uint _Flags) { }
-    internal static void edxe(std.sz* _This, uint _Flags) { }
-    internal static void edxg(std.ta* _This, uint _Flags) { }
-    internal static void eahu(std.ra* _This) { }
-    internal static void eahv(std.qr* _This) { }
-    internal static void dyqi(std.sx* _This) { }
-    internal static void dufz(std.rd* _Al, std.qk* _Ptr, std.piecewise_construct_t* _Piecewise, std.ro* _First, std.ap* _Second) { }
-    internal static void duga(std.rd* _Al, std.qk* _Ptr, std.piecewise_construct_t* _Piecewise, std.it* _First, std.ap* _Second) { }
-    internal static void dugb(std.rg* _Al, std.qo* _Ptr, std.piecewise_construct_t* _Piecewise, std.it* _First, std.ap* _Second) { }
-    internal static void dugc(std.rh* _Al, std.qq* _Ptr, std.piecewise_construct_t* _Piecewise, std.it* _First, std.ap* _Second) { }
-    internal static void dvtx(std.im* _Al, std.ht* _Ptr, std.piecewise_construct_t* _Piecewise, std.it* _First, std.ap* _Second) { }
+    internal static unsafe void edvq(std.px* _This) { }
+    internal static unsafe void edvr(std.pt* _This, uint _Flags) { }
+    internal static unsafe void edvw(std.ql* _This) { }
+    internal static unsafe void edvy(std.qk* _This, uint _Flags) { }
+    internal static unsafe void edvz(std.qq* _This, uint _Flags) { }
+    internal static unsafe void edwa(std.qo* _This, uint _Flags) { }
+    internal static unsafe void edwh(std.rv* _This) { }
+    internal static unsafe void edwi(std.ru* _This, uint _Flags) { }
+    internal static unsafe void edwn(std.sh* _This) { }
+    internal static unsafe void edwu(std.ii* _This) { }
+    internal static unsafe void edwv(std.ib* _This) { }
+    internal static unsafe void edww(std.ht* _This, uint _Flags) { }
+    internal static unsafe void edwx(std.hw* _This, uint _Flags) { }
+    internal static unsafe void edxe(std.sz* _This, uint _Flags) { }
+    internal static unsafe void edxg(std.ta* _This, uint _Flags) { }
+    internal static unsafe void eahu(std.ra* _This) { }
+    internal static unsafe void eahv(std.qr* _This) { }
+    internal static unsafe void dyqi(std.sx* _This) { }
+    internal static unsafe void dufz(std.rd* _Al, std.qk* _Ptr, std.piecewise_construct_t* _Piecewise, std.ro* _First, std.ap* _Second) { }
+    internal static unsafe void duga(std.rd* _Al, std.qk* _Ptr, std.piecewise_construct_t* _Piecewise, std.it* _First, std.ap* _Second) { }
+    internal static unsafe void dugb(std.rg* _Al, std.qo* _Ptr, std.piecewise_construct_t* _Piecewise, std.it* _First, std.ap* _Second) { }
+    internal static unsafe void dugc(std.rh* _Al, std.qq* _Ptr, std.piecewise_construct_t* _Piecewise, std.it* _First, std.ap* _Second) { }
+    internal static unsafe void dvtx(std.im* _Al, std.ht* _Ptr, std.piecewise_construct_t* _Piecewise, std.it* _First, std.ap* _Second) { }
 
-    internal static void edyi(IntPtr* _This) { }
-    internal static void edyk(IntPtr* _This) { }
-    internal static void edym(IntPtr* _This) { }
-    internal static void edyn(IntPtr** _This, uint _Flags) { }
-    internal static void edyo(IntPtr* _This, uint _Flags) { }
-    internal static void edyt(IntPtr* _This, uint _Flags) { }
-    internal static void edyu(IntPtr* _This, uint _Flags) { }
-    internal static void edyv(IntPtr* _This, uint _Flags) { }
-    internal static void eahb(IntPtr* _This) { }
-    internal static void clua(IntPtr* _This) { }
-    internal static void cltz(IntPtr* _This) { }
-    internal static void echz(IntPtr* _This) { }
-    internal static void ecia(IntPtr* _This) { }
-    internal static void eayn(IntPtr* _Al, IntPtr* _Ptr, std.piecewise_construct_t* _Piecewise, IntPtr* _First, IntPtr* _Second) { }
+    internal static unsafe void edyi(IntPtr* _This) { }
+    internal static unsafe void edyk(IntPtr* _This) { }
+    internal static unsafe void edym(IntPtr* _This) { }
+    internal static unsafe void edyn(IntPtr** _This, uint _Flags) { }
+    internal static unsafe void edyo(IntPtr* _This, uint _Flags) { }
+    internal static unsafe void edyt(IntPtr* _This, uint _Flags) { }
+    internal static unsafe void edyu(IntPtr* _This, uint _Flags) { }
+    internal static unsafe void edyv(IntPtr* _This, uint _Flags) { }
+    internal static unsafe void eahb(IntPtr* _This) { }
+    internal static unsafe void clua(IntPtr* _This) { }
+    internal static unsafe void cltz(IntPtr* _This) { }
+    internal static unsafe void echz(IntPtr* _This) { }
+    internal static unsafe void ecia(IntPtr* _This) { }
+    internal static unsafe void eayn(IntPtr* _Al, IntPtr* _Ptr, std.piecewise_construct_t* _Piecewise, IntPtr* _First, IntPtr* _Second) { }
 }

@@ -16,16 +16,16 @@ internal struct HWND__ { }
 
 internal static unsafe partial class Module1
 {
-    internal static int IsEqualGUID(_GUID* rguid1, _GUID* rguid2) => new ReadOnlySpan<byte>(rguid1, 16).SequenceEqual(new ReadOnlySpan<byte>(rguid2, 16)) ? 1 : 0;
+    internal static unsafe int IsEqualGUID(_GUID* rguid1, _GUID* rguid2) => new ReadOnlySpan<byte>(rguid1, 16).SequenceEqual(new ReadOnlySpan<byte>(rguid2, 16)) ? 1 : 0;
 
     // No window answers here, so every message gets 0.
-    internal static long SendMessageW(HWND__* hWnd, uint Msg, ulong wParam, long lParam) => 0;
+    internal static unsafe long SendMessageW(HWND__* hWnd, uint Msg, ulong wParam, long lParam) => 0;
 
     /// <summary>
     /// Writes the system's message for dwMessageId, with its terminator, and returns its length;
     /// returns 0 when it does not fit in nSize characters.
     /// </summary>
-    internal static uint FormatMessageW(uint dwFlags, void* lpSource, uint dwMessageId, uint dwLanguageId, char* lpBuffer, uint nSize, sbyte** Arguments)
+    internal static unsafe uint FormatMessageW(uint dwFlags, void* lpSource, uint dwMessageId, uint dwLanguageId, char* lpBuffer, uint nSize, sbyte** Arguments)
     {
         string text = Marshal.GetPInvokeErrorMessage((int)dwMessageId);
         if (text.Length >= nSize) {
