@@ -19,22 +19,22 @@ internal static unsafe partial class Module1
         return a;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IteratorsDifferA(IntPtr* a, IntPtr* _Right) => (byte)(*(IntPtr*)a == *(IntPtr*)_Right ? 1 : 0) == 0;
+    internal static unsafe bool IteratorsDifferA(IntPtr* a, IntPtr* _Right) => *a != *_Right;
     internal static unsafe IntPtr* CopyPointerA(IntPtr* a, IntPtr* b)
     {
-        *(IntPtr*)b = *(IntPtr*)a;
+        *b = *a;
         return b;
     }
     /// <summary>
     /// Frees one 64-byte element. The size passed to cltd pairs with the size used when allocating.
     /// </summary>
-    internal static unsafe void FreeNodeA(IntPtr* a) => cltd((void*)*(IntPtr*)a, 1ul, 64ul);
-    internal static unsafe void FreeNodeB(IntPtr* a) => cltd((void*)*(IntPtr*)a, 1ul, 40ul);
-    internal static unsafe void FreeNodeC(IntPtr* a) => cltd((void*)*(IntPtr*)a, 1ul, 48ul);
-    internal static unsafe void FreeNodeD(IntPtr* a) => cltd((void*)*(IntPtr*)a, 1ul, 64ul);
+    internal static unsafe void FreeNodeA(IntPtr* a) => cltd((void*)*a, 1ul, 64ul);
+    internal static unsafe void FreeNodeB(IntPtr* a) => cltd((void*)*a, 1ul, 40ul);
+    internal static unsafe void FreeNodeC(IntPtr* a) => cltd((void*)*a, 1ul, 48ul);
+    internal static unsafe void FreeNodeD(IntPtr* a) => cltd((void*)*a, 1ul, 64ul);
     internal static unsafe IntPtr* CopyPointerB(IntPtr* a, IntPtr* b)
     {
-        *(IntPtr*)b = *(IntPtr*)a;
+        *b = *a;
         return b;
     }
     /// <summary>
@@ -65,9 +65,9 @@ internal static unsafe partial class Module1
         return _Access;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IteratorsDifferB(IntPtr* a, IntPtr* _Right) => (byte)(*(IntPtr*)a == *(IntPtr*)_Right ? 1 : 0) == 0;
+    internal static unsafe bool IteratorsDifferB(IntPtr* a, IntPtr* _Right) => *a != *_Right;
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IteratorsDifferC(IntPtr* a, IntPtr* _Right) => (byte)(*(IntPtr*)a == *(IntPtr*)_Right ? 1 : 0) == 0;
+    internal static unsafe bool IteratorsDifferC(IntPtr* a, IntPtr* _Right) => *a != *_Right;
     internal static unsafe IntPtr* InitIterator(IntPtr* a)
     {
         eahb(a);
@@ -78,7 +78,7 @@ internal static unsafe partial class Module1
     /// </summary>
     internal static unsafe IntPtr* StoreProcessorPointer(IntPtr* a, juce.AudioProcessor** b)
     {
-        *(IntPtr*)a = (IntPtr)b;
+        *a = (IntPtr)b;
         return a;
     }
     /// <summary>
@@ -176,19 +176,19 @@ internal static unsafe partial class Module1
     internal static unsafe void ConstructPointerA(IntPtr* a, IntPtr** _Ptr, IntPtr** b)
     {
         if (_Ptr != null) {
-            *(IntPtr*)_Ptr = *(IntPtr*)b;
+            *_Ptr = *b;
         }
     }
     internal static unsafe void ConstructPointerB(IntPtr* a, IntPtr** _Ptr, IntPtr** b)
     {
         if (_Ptr != null) {
-            *(IntPtr*)_Ptr = *(IntPtr*)b;
+            *_Ptr = *b;
         }
     }
     internal static unsafe void ConstructPointerC(IntPtr* a, IntPtr** _Ptr, IntPtr** b)
     {
         if (_Ptr != null) {
-            *(IntPtr*)_Ptr = *(IntPtr*)b;
+            *_Ptr = *b;
         }
     }
     internal static unsafe IntPtr* ViewAsT(IntPtr* a) => a;
@@ -202,9 +202,9 @@ internal static unsafe partial class Module1
     }
     internal static unsafe void SwapValues(IntPtr** _Left, IntPtr** _Right)
     {
-        IntPtr _Tmp = *(IntPtr*)_Left;
-        *(IntPtr*)_Left = *(IntPtr*)_Right;
-        *(IntPtr*)_Right = _Tmp;
+        IntPtr* _Tmp = *_Left;
+        *_Left = *_Right;
+        *_Right = _Tmp;
     }
     internal static unsafe void ConstructNode(IntPtr* a, IntPtr* _Ptr, std.piecewise_construct_t* r, IntPtr* s, IntPtr* addr)
     {
@@ -306,13 +306,13 @@ internal static unsafe partial class Module1
     /// <summary>
     /// For example, 0x1234 becomes 0x3412. The cast to ushort drops the byte shifted above bit 15.
     /// </summary>
-    internal static ushort SwapBytes(ushort value) => (ushort)((ushort)(value << 8) | value >> 8);
+    internal static ushort SwapBytes(ushort value) => (ushort)(value << 8 | value >> 8);
     internal static uint SwapBytes(uint value) => edyy(value);
-    internal static unsafe uint BigEndianInt(void* bytes) => edyy((uint)*(int*)bytes);
+    internal static unsafe uint BigEndianInt(void* bytes) => edyy(*(uint*)bytes);
     internal static unsafe ushort BigEndianShort(void* bytes)
     {
         ushort num = *(ushort*)bytes;
-        return (ushort)((ushort)(num << 8) | num >> 8);
+        return (ushort)(num << 8 | num >> 8);
     }
     internal static unsafe sbyte* GetUtf8Address(juce.CharPointer_UTF8* a) => (sbyte*)*(IntPtr*)a;
     internal static unsafe void NoOp(bool* _)
@@ -326,23 +326,21 @@ internal static unsafe partial class Module1
     internal static float Jmin(float a, float b, float c, float d)
     {
         float num;
-        // Widening float to double is exact, so these comparisons give the same answer as float
-        // comparisons. A comparison with NaN is false.
-        if (c < (double)b) {
+        if (c < b) {
             float num2 = c;
-            if (d < (double)c) {
+            if (d < c) {
                 num2 = d;
             }
             num = num2;
         } else {
             float num3 = b;
-            if (d < (double)b) {
+            if (d < b) {
                 num3 = d;
             }
             num = num3;
         }
         float result = a;
-        if (num < (double)a) {
+        if (num < a) {
             result = num;
         }
         return result;
@@ -433,15 +431,15 @@ internal static unsafe partial class Module1
     internal static float Jmin(float a, float b, float c)
     {
         float num;
-        if (b < (double)a) {
+        if (b < a) {
             float num2 = b;
-            if (c < (double)b) {
+            if (c < b) {
                 num2 = c;
             }
             num = num2;
         } else {
             float num3 = a;
-            if (c < (double)a) {
+            if (c < a) {
                 num3 = c;
             }
             num = num3;
@@ -476,7 +474,7 @@ internal static unsafe partial class Module1
                 constructed = true;
             } finally {
                 if (!constructed) {
-                    delete((void*)memory, 32UL);
+                    delete(memory, 32UL);
                 }
             }
         } else {
@@ -510,8 +508,8 @@ internal static unsafe partial class Module1
     /// </summary>
     internal static unsafe void ReleaseOwnedA(IntPtr* a)
     {
-        IntPtr num = (IntPtr)(*(IntPtr*)a);
-        if (num != (IntPtr)0L) {
+        IntPtr num = *a;
+        if (num != IntPtr.Zero) {
             delete((void*)num);
         }
     }
@@ -650,7 +648,7 @@ internal static unsafe partial class Module1
                 constructed = true;
             } finally {
                 if (!constructed) {
-                    delete((void*)memory, 32UL);
+                    delete(memory, 32UL);
                 }
             }
         } else {
@@ -682,8 +680,8 @@ internal static unsafe partial class Module1
     }
     internal static unsafe void ReleaseOwnedB(IntPtr* a)
     {
-        IntPtr num = (IntPtr)(*(IntPtr*)a);
-        if (num != (IntPtr)0L) {
+        IntPtr num = *a;
+        if (num != IntPtr.Zero) {
             delete((void*)num);
         }
     }
@@ -710,7 +708,7 @@ internal static unsafe partial class Module1
     }
     internal static float atan(float _Xx) => atanf(_Xx);
     internal static float ceil(float _Xx) => ceilf(_Xx);
-    internal static float fabs(float _Xx) => (float)System.Math.Abs(_Xx);
+    internal static float fabs(float _Xx) => System.Math.Abs(_Xx);
     internal static int LowestInt() => int.MinValue;
     internal static int HighestInt() => int.MaxValue;
 
@@ -733,7 +731,7 @@ internal static unsafe partial class Module1
     internal static ulong Jmin(ulong a, ulong b)
     {
         ulong result;
-        if ((ulong)b >= a) {
+        if (b >= a) {
             result = a;
         } else {
             result = b;
@@ -743,7 +741,7 @@ internal static unsafe partial class Module1
     internal static ulong Jmax(ulong a, ulong b)
     {
         ulong result;
-        if (a >= (ulong)b) {
+        if (a >= b) {
             result = a;
         } else {
             result = b;
@@ -753,7 +751,7 @@ internal static unsafe partial class Module1
     internal static uint Jmin(uint a, uint b)
     {
         uint result;
-        if (b >= (ulong)a) {
+        if (b >= a) {
             result = a;
         } else {
             result = b;
@@ -763,7 +761,7 @@ internal static unsafe partial class Module1
     internal static uint Jmax(uint a, uint b)
     {
         uint result;
-        if (a >= (ulong)b) {
+        if (a >= b) {
             result = a;
         } else {
             result = b;
@@ -830,7 +828,7 @@ internal static unsafe partial class Module1
     /// addresses compares unequal.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool CharPointersEqual(juce.CharPointer_UTF8* a, juce.CharPointer_UTF8* other) => (byte)(*(IntPtr*)a == *(IntPtr*)other ? 1 : 0) != 0;
+    internal static unsafe bool CharPointersEqual(juce.CharPointer_UTF8* a, juce.CharPointer_UTF8* other) => *(IntPtr*)a == *(IntPtr*)other;
     internal static unsafe void InitTagA(IntPtr* a)
     {
         echz(a);
@@ -909,8 +907,8 @@ internal static unsafe partial class Module1
     }
     internal static unsafe void ReleaseOwnedC(IntPtr* a)
     {
-        IntPtr num = (IntPtr)(*(IntPtr*)a);
-        if (num != (IntPtr)0L) {
+        IntPtr num = *a;
+        if (num != IntPtr.Zero) {
             delete((void*)num);
         }
     }
