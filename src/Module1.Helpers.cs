@@ -44,14 +44,10 @@ internal static unsafe partial class Module1
     internal static unsafe int TranslateOpenMode(int* a, int _Mode)
     {
         int _Access = 0;
-        int num;
         // Access bit 4 is set only when mode bit 1 is clear.
-        if ((_Mode & 1) != 0) {
-            num = _Access;
-        } else {
-            num = 4;
+        if ((_Mode & 1) == 0) {
+            _Access = 4;
         }
-        _Access = num;
         // Access bit 2 is set when mode bit 2 is clear, so it works inversely to the bit it tests.
         if ((_Mode & 2) == 0) {
             _Access |= 2;
@@ -96,20 +92,8 @@ internal static unsafe partial class Module1
     /// Stores b^(1/e), computed as exp(ln b / e). For example, if b were 0.5, the result would be
     /// about 0.775. InitEulerA must run first, since bree is the divisor.
     /// </summary>
-    internal static void InitMinus3dBCurveA()
-    {
-        float a;
-        float b = edtw(-3F, -100F);
-        a = logf(b);
-        brhi = expf((float)(a / (double)bree));
-    }
-    internal static void InitMinus30dBCurveA()
-    {
-        float a;
-        float b = edtw(-30F, -100F);
-        a = logf(b);
-        brdp = expf((float)(a / (double)bree));
-    }
+    internal static void InitMinus3dBCurveA() => brhi = expf((float)(logf(edtw(-3F, -100F)) / (double)bree));
+    internal static void InitMinus30dBCurveA() => brdp = expf((float)(logf(edtw(-30F, -100F)) / (double)bree));
     internal static unsafe IntPtr* AddressOfA(IntPtr* _Val) => _Val;
     internal static unsafe IntPtr* AddressOfB(IntPtr* _Val) => _Val;
     internal static unsafe IntPtr** AddressOfC(IntPtr** _Val) => _Val;
@@ -233,20 +217,8 @@ internal static unsafe partial class Module1
     internal static void InitMaxGainB() => bsou = edtw(6F, -100F);
     internal static void InitInverseMaxGainB() => bsel = (float)(1.0 / bsou);
     internal static void InitEulerB() => bsgi = (float)System.Math.Exp(1.0);
-    internal static void InitMinus3dBCurveB()
-    {
-        float a;
-        float b = edtw(-3F, -100F);
-        a = logf(b);
-        bsju = expf((float)(a / (double)bsgi));
-    }
-    internal static void InitMinus30dBCurveB()
-    {
-        float a;
-        float b = edtw(-30F, -100F);
-        a = logf(b);
-        bsfr = expf((float)(a / (double)bsgi));
-    }
+    internal static void InitMinus3dBCurveB() => bsju = expf((float)(logf(edtw(-3F, -100F)) / (double)bsgi));
+    internal static void InitMinus30dBCurveB() => bsfr = expf((float)(logf(edtw(-30F, -100F)) / (double)bsgi));
     internal static unsafe void ConstructDefault(IntPtr* a) => clua(a);
     /// <summary>
     /// Always returns the fixed count; the array is not read.
@@ -284,20 +256,8 @@ internal static unsafe partial class Module1
     internal static void InitMaxGainC() => btkt = edtw(6F, -100F);
     internal static void InitInverseMaxGainC() => btbt = (float)(1.0 / btkt);
     internal static void InitEulerC() => btdl = (float)System.Math.Exp(1.0);
-    internal static void InitMinus3dBCurveC()
-    {
-        float a;
-        float b = edtw(-3F, -100F);
-        a = logf(b);
-        btgn = expf((float)(a / (double)btdl));
-    }
-    internal static void InitMinus30dBCurveC()
-    {
-        float a;
-        float b = edtw(-30F, -100F);
-        a = logf(b);
-        btcx = expf((float)(a / (double)btdl));
-    }
+    internal static void InitMinus3dBCurveC() => btgn = expf((float)(logf(edtw(-3F, -100F)) / (double)btdl));
+    internal static void InitMinus30dBCurveC() => btcx = expf((float)(logf(edtw(-30F, -100F)) / (double)btdl));
     /// <summary>
     /// Returns the value unchanged, so this path treats the host as little-endian.
     /// </summary>
@@ -327,17 +287,15 @@ internal static unsafe partial class Module1
     {
         float num;
         if (c < b) {
-            float num2 = c;
+            num = c;
             if (d < c) {
-                num2 = d;
+                num = d;
             }
-            num = num2;
         } else {
-            float num3 = b;
+            num = b;
             if (d < b) {
-                num3 = d;
+                num = d;
             }
-            num = num3;
         }
         float result = a;
         if (num < a) {
@@ -388,13 +346,11 @@ internal static unsafe partial class Module1
         if (valueToConstrain < lowerLimit) {
             result = lowerLimit;
         } else {
-            long num;
             if (upperLimit >= valueToConstrain) {
-                num = valueToConstrain;
+                result = valueToConstrain;
             } else {
-                num = upperLimit;
+                result = upperLimit;
             }
-            result = num;
         }
         return result;
     }
@@ -432,17 +388,15 @@ internal static unsafe partial class Module1
     {
         float num;
         if (b < a) {
-            float num2 = b;
+            num = b;
             if (c < b) {
-                num2 = c;
+                num = c;
             }
-            num = num2;
         } else {
-            float num3 = a;
+            num = a;
             if (c < a) {
-                num3 = c;
+                num = c;
             }
-            num = num3;
         }
         return num;
     }
@@ -607,17 +561,15 @@ internal static unsafe partial class Module1
     {
         int result;
         if (b < a) {
-            int num = b;
+            result = b;
             if (c < b) {
-                num = c;
+                result = c;
             }
-            result = num;
         } else {
-            int num2 = a;
+            result = a;
             if (c < a) {
-                num2 = c;
+                result = c;
             }
-            result = num2;
         }
         return result;
     }
@@ -794,21 +746,17 @@ internal static unsafe partial class Module1
     {
         int result;
         if (a < b) {
-            int num;
             if (b >= c) {
-                num = b;
+                result = b;
             } else {
-                num = c;
+                result = c;
             }
-            result = num;
         } else {
-            int num2;
             if (a >= c) {
-                num2 = a;
+                result = a;
             } else {
-                num2 = c;
+                result = c;
             }
-            result = num2;
         }
         return result;
     }
