@@ -1,10 +1,7 @@
 using juce;
 using std;
 using System;
-using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
-using System.Runtime.Versioning;
-using System.Security.Permissions;
 
 internal partial class Module1
 {
@@ -68,7 +65,7 @@ internal partial class Module1
 		float num2 = logf(num);
 		// Raising the gain to the power 1/bbtz, done as exp(ln(g)/bbtz), gives a per-step factor;
 		// bbtz must already be set and must be non-zero.
-		bbtl = expf((float)((double)num2 / (double)bbtz));
+		bbtl = expf((float)(num2 / (double)bbtz));
 	}
 
 	internal unsafe static pt* drgx(pt* _Val)
@@ -137,9 +134,7 @@ internal partial class Module1
 
 	internal unsafe static py* drhh(py* a, _One_then_variadic_args_t _Tag, ie* _Val1, _Zero_then_variadic_args_t* _Rest)
 	{
-		_Zero_then_variadic_args_t _Zero_then_variadic_args_t = *_Rest;
-		// Only the pointer is passed on; the tag, _Val1 and the copied _Rest value are not used to
-		// build the object.
+		// Only the pointer is passed on; the tag, _Val1 and _Rest are not used to build the object.
 		edvq((px*)a);
 		return a;
 	}
@@ -190,7 +185,7 @@ internal partial class Module1
 	{
 		// Reciprocal of bcui; with +6 dB about 1/1.995, roughly 0.501. It relies on drhy having
 		// run and on bcui being non-zero.
-		bcmb = (float)(1.0 / (double)bcui);
+		bcmb = (float)(1.0 / bcui);
 	}
 
 	internal static void dria()
@@ -206,7 +201,7 @@ internal partial class Module1
 		float num2 = logf(num);
 		// Gives g^(1/e): for -3 dB, ln(0.708) is about -0.345, divided by e gives about -0.127,
 		// and exp of that is about 0.881.
-		bcqo = expf((float)((double)num2 / (double)bcnp));
+		bcqo = expf((float)(num2 / (double)bcnp));
 	}
 
 	internal static void dric()
@@ -215,7 +210,7 @@ internal partial class Module1
 		float num2 = logf(num);
 		// The -30 dB version: ln(0.0316) is about -3.454, divided by e gives about -1.271, and exp
 		// of that is about 0.281.
-		bcnb = expf((float)((double)num2 / (double)bcnp));
+		bcnb = expf((float)(num2 / (double)bcnp));
 	}
 
 	internal static void drui()
@@ -225,7 +220,7 @@ internal partial class Module1
 
 	internal static void druj()
 	{
-		bdfd = (float)(1.0 / (double)bdnq);
+		bdfd = (float)(1.0 / bdnq);
 	}
 
 	internal static void druk()
@@ -237,14 +232,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bdjt = expf((float)((double)num2 / (double)bdgt));
+		bdjt = expf((float)(num2 / (double)bdgt));
 	}
 
 	internal static void drum()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bdgf = expf((float)((double)num2 / (double)bdgt));
+		bdgf = expf((float)(num2 / (double)bdgt));
 	}
 
 	internal static void dsgy()
@@ -254,7 +249,7 @@ internal partial class Module1
 
 	internal static void dsgz()
 	{
-		bdzb = (float)(1.0 / (double)bejv);
+		bdzb = (float)(1.0 / bejv);
 	}
 
 	internal static void dsha()
@@ -266,14 +261,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		beep = expf((float)((double)num2 / (double)beax));
+		beep = expf((float)(num2 / (double)beax));
 	}
 
 	internal static void dshc()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		beah = expf((float)((double)num2 / (double)beax));
+		beah = expf((float)(num2 / (double)beax));
 	}
 
 	internal static void dstm()
@@ -283,7 +278,7 @@ internal partial class Module1
 
 	internal static void dstn()
 	{
-		beux = (float)(1.0 / (double)bfda);
+		beux = (float)(1.0 / bfda);
 	}
 
 	internal static void dsto()
@@ -295,14 +290,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bezi = expf((float)((double)num2 / (double)bewl));
+		bezi = expf((float)(num2 / (double)bewl));
 	}
 
 	internal static void dstq()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bevx = expf((float)((double)num2 / (double)bewl));
+		bevx = expf((float)(num2 / (double)bewl));
 	}
 
 	internal static void dtfk()
@@ -312,7 +307,7 @@ internal partial class Module1
 
 	internal static void dtfl()
 	{
-		bfnj = (float)(1.0 / (double)bfvk);
+		bfnj = (float)(1.0 / bfvk);
 	}
 
 	internal static void dtfm()
@@ -324,14 +319,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bfrs = expf((float)((double)num2 / (double)bfox));
+		bfrs = expf((float)(num2 / (double)bfox));
 	}
 
 	internal static void dtfo()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bfoj = expf((float)((double)num2 / (double)bfox));
+		bfoj = expf((float)(num2 / (double)bfox));
 	}
 
 	internal static void dtrq()
@@ -341,7 +336,7 @@ internal partial class Module1
 
 	internal static void dtrr()
 	{
-		bggf = (float)(1.0 / (double)bgpd);
+		bggf = (float)(1.0 / bgpd);
 	}
 
 	internal static void dtrs()
@@ -353,14 +348,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bgla = expf((float)((double)num2 / (double)bghz));
+		bgla = expf((float)(num2 / (double)bghz));
 	}
 
 	internal static void dtru()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bghk = expf((float)((double)num2 / (double)bghz));
+		bghk = expf((float)(num2 / (double)bghz));
 	}
 
 	internal unsafe static qq* dudp(qq* _Val)
@@ -521,7 +516,6 @@ internal partial class Module1
 
 	internal unsafe static qu* dueq(qu* a, _One_then_variadic_args_t _Tag, ie* _Val1, _Zero_then_variadic_args_t* _Rest)
 	{
-		_Zero_then_variadic_args_t _Zero_then_variadic_args_t = *_Rest;
 		edvw((ql*)a);
 		return a;
 	}
@@ -542,7 +536,6 @@ internal partial class Module1
 
 	internal unsafe static re* dueu(re* a, _One_then_variadic_args_t _Tag, ie* _Val1, _Zero_then_variadic_args_t* _Rest)
 	{
-		_Zero_then_variadic_args_t _Zero_then_variadic_args_t = *_Rest;
 		eahu((ra*)a);
 		return a;
 	}
@@ -558,7 +551,6 @@ internal partial class Module1
 
 	internal unsafe static qx* duex(qx* a, _One_then_variadic_args_t _Tag, ie* _Val1, _Zero_then_variadic_args_t* _Rest)
 	{
-		_Zero_then_variadic_args_t _Zero_then_variadic_args_t = *_Rest;
 		eahv((qr*)a);
 		return a;
 	}
@@ -699,7 +691,7 @@ internal partial class Module1
 
 	internal static void dugy()
 	{
-		bheb = (float)(1.0 / (double)bhmv);
+		bheb = (float)(1.0 / bhmv);
 	}
 
 	internal static void dugz()
@@ -711,14 +703,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bhiu = expf((float)((double)num2 / (double)bhfr));
+		bhiu = expf((float)(num2 / (double)bhfr));
 	}
 
 	internal static void duhb()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bhfd = expf((float)((double)num2 / (double)bhfr));
+		bhfd = expf((float)(num2 / (double)bhfr));
 	}
 
 	internal unsafe static ru* dusw(ru* _Val)
@@ -787,7 +779,6 @@ internal partial class Module1
 
 	internal unsafe static rx* dutk(rx* a, _One_then_variadic_args_t _Tag, pc* _Val1, _Zero_then_variadic_args_t* _Rest)
 	{
-		_Zero_then_variadic_args_t _Zero_then_variadic_args_t = *_Rest;
 		edwh((rv*)a);
 		return a;
 	}
@@ -896,7 +887,6 @@ internal partial class Module1
 
 	internal unsafe static sj* duuj(sj* a, _One_then_variadic_args_t _Tag, pc* _Val1, _Zero_then_variadic_args_t* _Rest)
 	{
-		_Zero_then_variadic_args_t _Zero_then_variadic_args_t = *_Rest;
 		edwn((sh*)a);
 		return a;
 	}
@@ -938,7 +928,7 @@ internal partial class Module1
 
 	internal static void duyw()
 	{
-		biab = (float)(1.0 / (double)biic);
+		biab = (float)(1.0 / biic);
 	}
 
 	internal static void duyx()
@@ -950,14 +940,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		biek = expf((float)((double)num2 / (double)bibp));
+		biek = expf((float)(num2 / (double)bibp));
 	}
 
 	internal static void duyz()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bibb = expf((float)((double)num2 / (double)bibp));
+		bibb = expf((float)(num2 / (double)bibp));
 	}
 
 	internal static void dvgr()
@@ -967,7 +957,7 @@ internal partial class Module1
 
 	internal static void dvgs()
 	{
-		bita = (float)(1.0 / (double)bjcc);
+		bita = (float)(1.0 / bjcc);
 	}
 
 	internal static void dvgt()
@@ -979,14 +969,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		biya = expf((float)((double)num2 / (double)biut));
+		biya = expf((float)(num2 / (double)biut));
 	}
 
 	internal static void dvgv()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		biuf = expf((float)((double)num2 / (double)biut));
+		biuf = expf((float)(num2 / (double)biut));
 	}
 
 	internal unsafe static ht* dvse(ht* _Val)
@@ -1113,7 +1103,6 @@ internal partial class Module1
 
 	internal unsafe static io* dvtc(io* a, _One_then_variadic_args_t _Tag, ie* _Val1, _Zero_then_variadic_args_t* _Rest)
 	{
-		_Zero_then_variadic_args_t _Zero_then_variadic_args_t = *_Rest;
 		edwu((ii*)a);
 		return a;
 	}
@@ -1129,7 +1118,6 @@ internal partial class Module1
 
 	internal unsafe static ik* dvtf(ik* a, _One_then_variadic_args_t _Tag, ie* _Val1, _Zero_then_variadic_args_t* _Rest)
 	{
-		_Zero_then_variadic_args_t _Zero_then_variadic_args_t = *_Rest;
 		edwv((ib*)a);
 		return a;
 	}
@@ -1209,7 +1197,7 @@ internal partial class Module1
 
 	internal static void dvui()
 	{
-		bjpa = (float)(1.0 / (double)bjxj);
+		bjpa = (float)(1.0 / bjxj);
 	}
 
 	internal static void dvuj()
@@ -1221,14 +1209,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bjtn = expf((float)((double)num2 / (double)bjqo));
+		bjtn = expf((float)(num2 / (double)bjqo));
 	}
 
 	internal static void dvul()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bjqa = expf((float)((double)num2 / (double)bjqo));
+		bjqa = expf((float)(num2 / (double)bjqo));
 	}
 
 	internal static void dwgj()
@@ -1238,7 +1226,7 @@ internal partial class Module1
 
 	internal static void dwgk()
 	{
-		bkin = (float)(1.0 / (double)bkru);
+		bkin = (float)(1.0 / bkru);
 	}
 
 	internal static void dwgl()
@@ -1250,14 +1238,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bknk = expf((float)((double)num2 / (double)bkke));
+		bknk = expf((float)(num2 / (double)bkke));
 	}
 
 	internal static void dwgn()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bkjq = expf((float)((double)num2 / (double)bkke));
+		bkjq = expf((float)(num2 / (double)bkke));
 	}
 
 	internal static void dwtb()
@@ -1267,7 +1255,7 @@ internal partial class Module1
 
 	internal static void dwtc()
 	{
-		blcw = (float)(1.0 / (double)blln);
+		blcw = (float)(1.0 / blln);
 	}
 
 	internal static void dwtd()
@@ -1279,14 +1267,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		blhl = expf((float)((double)num2 / (double)blel));
+		blhl = expf((float)(num2 / (double)blel));
 	}
 
 	internal static void dwtf()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bldw = expf((float)((double)num2 / (double)blel));
+		bldw = expf((float)(num2 / (double)blel));
 	}
 
 	internal static void dxfl()
@@ -1296,7 +1284,7 @@ internal partial class Module1
 
 	internal static void dxfm()
 	{
-		blwm = (float)(1.0 / (double)bmfd);
+		blwm = (float)(1.0 / bmfd);
 	}
 
 	internal static void dxfn()
@@ -1308,14 +1296,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bmbd = expf((float)((double)num2 / (double)blyc));
+		bmbd = expf((float)(num2 / (double)blyc));
 	}
 
 	internal static void dxfp()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		blxo = expf((float)((double)num2 / (double)blyc));
+		blxo = expf((float)(num2 / (double)blyc));
 	}
 
 	internal static void dxrl()
@@ -1325,7 +1313,7 @@ internal partial class Module1
 
 	internal static void dxrm()
 	{
-		bmrp = (float)(1.0 / (double)bnan);
+		bmrp = (float)(1.0 / bnan);
 	}
 
 	internal static void dxrn()
@@ -1337,14 +1325,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bmwh = expf((float)((double)num2 / (double)bmtg));
+		bmwh = expf((float)(num2 / (double)bmtg));
 	}
 
 	internal static void dxrp()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bmsr = expf((float)((double)num2 / (double)bmtg));
+		bmsr = expf((float)(num2 / (double)bmtg));
 	}
 
 	internal unsafe static void dydi(juce.ba* b)
@@ -1364,7 +1352,7 @@ internal partial class Module1
 
 	internal static void dydv()
 	{
-		bnmw = (float)(1.0 / (double)bnwv);
+		bnmw = (float)(1.0 / bnwv);
 	}
 
 	internal static void dydw()
@@ -1376,14 +1364,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bnsg = expf((float)((double)num2 / (double)bnot));
+		bnsg = expf((float)(num2 / (double)bnot));
 	}
 
 	internal static void dydy()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bnod = expf((float)((double)num2 / (double)bnot));
+		bnod = expf((float)(num2 / (double)bnot));
 	}
 
 	internal unsafe static sw* dyqh(sw* a, void* b)
@@ -1432,7 +1420,7 @@ internal partial class Module1
 
 	internal static void dyss()
 	{
-		boje = (float)(1.0 / (double)borw);
+		boje = (float)(1.0 / borw);
 	}
 
 	internal static void dyst()
@@ -1444,14 +1432,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bonw = expf((float)((double)num2 / (double)bokt));
+		bonw = expf((float)(num2 / (double)bokt));
 	}
 
 	internal static void dysv()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		boke = expf((float)((double)num2 / (double)bokt));
+		boke = expf((float)(num2 / (double)bokt));
 	}
 
 	internal static void dzex()
@@ -1461,7 +1449,7 @@ internal partial class Module1
 
 	internal static void dzey()
 	{
-		bpcw = (float)(1.0 / (double)bpma);
+		bpcw = (float)(1.0 / bpma);
 	}
 
 	internal static void dzez()
@@ -1473,14 +1461,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bphs = expf((float)((double)num2 / (double)bpen));
+		bphs = expf((float)(num2 / (double)bpen));
 	}
 
 	internal static void dzfb()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bpdz = expf((float)((double)num2 / (double)bpen));
+		bpdz = expf((float)(num2 / (double)bpen));
 	}
 
 	internal static void dzru()
@@ -1490,7 +1478,7 @@ internal partial class Module1
 
 	internal static void dzrv()
 	{
-		bqbc = (float)(1.0 / (double)bqmc);
+		bqbc = (float)(1.0 / bqmc);
 	}
 
 	internal static void dzrw()
@@ -1502,14 +1490,14 @@ internal partial class Module1
 	{
 		float num = edtw(-3f, -100f);
 		float num2 = logf(num);
-		bqhc = expf((float)((double)num2 / (double)bqdd));
+		bqhc = expf((float)(num2 / (double)bqdd));
 	}
 
 	internal static void dzry()
 	{
 		float num = edtw(-30f, -100f);
 		float num2 = logf(num);
-		bqcm = expf((float)((double)num2 / (double)bqdd));
+		bqcm = expf((float)(num2 / (double)bqdd));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1517,7 +1505,7 @@ internal partial class Module1
 	{
 		// Reports inequality: true when the first 8 bytes of the two values differ, false when
 		// they match, so only the leading pointer-sized word is compared.
-		return ((*(long*)a == *(long*)_Right) ? 1 : 0) == 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal unsafe static tr* eaeb(tq* a, tr* b)
@@ -1531,7 +1519,7 @@ internal partial class Module1
 	{
 		// Same rule as the comparison above: true only when the leading 8-byte words differ; any
 		// bytes past the first 8 are ignored.
-		return ((*(long*)a == *(long*)_Right) ? 1 : 0) == 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal unsafe static tt* eaeh(ts* a, tt* b)
